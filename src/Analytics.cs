@@ -169,7 +169,7 @@ public class Analytics : MonoBehaviour
 		if (!sfxMuted)
 		{
 			// An int Random.Range excludes its upper bound, so the index stays inside the array.
-			AudioClip audioClip = FindSfxClip(sfxGroups[Localization.LocalizedStrings.SfxGroupKey()][UnityEngine.Random.Range(0, sfxGroups[Localization.LocalizedStrings.SfxGroupKey()].Length)]);
+			AudioClip audioClip = FindSfxClip(sfxGroups[groupName][UnityEngine.Random.Range(0, sfxGroups[groupName].Length)]);
 			PlaySfx(audioClip.name, volume);
 		}
 	}
@@ -331,6 +331,7 @@ public class Analytics : MonoBehaviour
 					Log(Localization.LocalizedStrings.ResumingFadeText() + audioSource2.clip.name);
 					// Starts from the volume the interrupted fade reached, so the level does not
 					// jump back to zero.
+					currentMusicSource = audioSource2;
 					FadeInMusic(audioClip, audioSource2.volume, volume);
 				}
 				if (audioSource == null && audioSource2 != null)

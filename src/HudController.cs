@@ -12,7 +12,7 @@ public class HudController : MonoBehaviour
 	{
 		// Plays on the game-over screen and fills the labels from the saved lives, score, coins
 		// and world.
-		Analytics.Instance.PlayASFX (LocalizedStrings.DeathSound ());
+		Analytics.Instance.PlaySfx (LocalizedStrings.DeathSound ());
 		marioLife.text = "" + PlayerStats2.GetLives ();
 		score.text = "" + PlayerStats2.GetScore ();
 		coin.text = "" + PlayerStats2.GetCoins ();
@@ -22,13 +22,13 @@ public class HudController : MonoBehaviour
 	
 	public void OnReplayClick ()
 	{
-		Analytics.Instance.PlayASFX (LocalizedStrings.ButtonSound ());
+		Analytics.Instance.PlaySfx (LocalizedStrings.ButtonSound ());
 		GameManager.ContinueFightBoss ();
 	}
 	
 	public void OnHomeClick ()
 	{
-		Analytics.Instance.PlayASFX (LocalizedStrings.ButtonSound ());
+		Analytics.Instance.PlaySfx (LocalizedStrings.ButtonSound ());
 		Application.LoadLevel (LocalizedStrings.StoryMapScene ());
 	}
 }

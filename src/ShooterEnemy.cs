@@ -20,7 +20,7 @@ public class ShooterEnemy : TriggerBase
 		subDis = subDis > 0 ? subDis : -subDis;
 		if (subDis < activeRange)
 		{
-			Analytics.Instance.PlayASFX (LocalizedStrings.ShootingSound ());
+			Analytics.Instance.PlaySfx (LocalizedStrings.ShootingSound ());
 			// Always fires from shotLeftPos and always with the same direction flag, wherever the
 			// player is.
 			PoolManager.Spawn<Fireball> (LocalizedStrings.TrapBulletTag (), shotLeftPos.position).ShootDirection (true, lifeTime);

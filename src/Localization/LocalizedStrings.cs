@@ -1495,5 +1495,101 @@ namespace Localization
             // 3364, need the table to grow past that, and need StringCache to hold 252 slots.
             return StringCache[250] ?? DecodeString(250, 3319, 45);
         }
+
+        public static string PlayerTag() { return String0(); }
+
+        public static string OnAutoReleaseMethod() { return String15(); }
+
+        public static string AutoReleaseMethodName() { return String15(); }
+
+        public static string ButtonClickSfx() { return String24(); }
+
+        public static string ButtonSound() { return String24(); }
+
+        public static string SfxMutedKey() { return String25(); }
+
+        public static string MusicMutedKey() { return String26(); }
+
+        public static string PausedKey() { return String27(); }
+
+        public static string AudioPrefabPath() { return String34(); }
+
+        public static string PrefabNamePrefix() { return String35(); }
+
+        public static string PrefabNameSuffix() { return String36(); }
+
+        public static string VolumeProperty() { return String37(); }
+
+        public static string MusicNotFoundText() { return String39(); }
+
+        public static string MusicNotFoundEndText() { return String40(); }
+
+        public static string SwitchingMusicText() { return String41(); }
+
+        public static string InterruptingFadeText() { return String42(); }
+
+        public static string FadingOutText() { return String43(); }
+
+        public static string ResumingFadeText() { return String44(); }
+
+        public static string StoppingOtherText() { return String45(); }
+
+        public static string AlreadyPlayingText() { return String46(); }
+
+        public static string CrossFadingText() { return String47(); }
+
+        public static string StartingMusicText() { return String48(); }
+
+        public static string CrossFadeFromText() { return String49(); }
+
+        public static string CrossFadeToText() { return String50(); }
+
+        public static string FadingInText() { return String51(); }
+
+        public static string FadeOutStartText() { return String52(); }
+
+        public static string FadeInDoneText() { return String53(); }
+
+        public static string FadeInVolumeText() { return String54(); }
+
+        public static string FadeOutDoneText() { return String55(); }
+
+        public static string FadeOutStoppedAtText() { return String56(); }
+
+        public static string FadeOutStoppedAtEndText() { return String57(); }
+
+        public static string WaterMusicName() { return String58(); }
+
+        public static string DefaultMusicName() { return String59(); }
+
+        public static string CheckActiveMethodName() { return String60(); }
+
+        public static string BlackScreenTexturePath() { return String61(); }
+
+        public static string ScreenFaderObjectName() { return String62(); }
+
+        public static string MushroomTag() { return String66(); }
+
+        public static string FireFlowerTag() { return String70(); }
+
+        public static string TrapBulletTag() { return String75(); }
+
+        public static string StarTag() { return String77(); }
+
+        public static string OpenSound() { return String121(); }
+
+        public static string WalkingEnemyTag() { return String122(); }
+
+        public static string DeathSound() { return String123(); }
+
+        public static string StoryMapScene() { return String124(); }
+
+        public static string ShotHitSound() { return String125(); }
+
+        public static string ShootingSound() { return String126(); }
+
+        public static string CheckToShootMethod() { return String127(); }
+
+        public static string CoinTag() { return String67(); }
     }
 }

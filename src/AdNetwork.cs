@@ -1,0 +1,5 @@
+public enum AdNetwork
+{
+	NONE,
+	UNITYADS
+}

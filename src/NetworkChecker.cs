@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public static class NetworkChecker
+{
+	public static bool IsNetworkAvailable
+	{
+		get
+		{
+			return Application.internetReachability != NetworkReachability.NotReachable;
+		}
+	}
+}
