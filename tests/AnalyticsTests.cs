@@ -7,15 +7,7 @@ public class AnalyticsTests : EngineTest
 {
 	public AnalyticsTests()
 	{
-		Analytics prefab = Asset<Analytics>(LocalizedStrings.AudioPrefabPath());
-		foreach (string name in new[] { "theme", "water", "boss" })
-		{
-			prefab.musicClips.Add(new AudioClip { name = name });
-		}
-		foreach (string name in new[] { "jump", "hit_01", "hit_02", "coin" })
-		{
-			prefab.sfxClips.Add(new AudioClip { name = name });
-		}
+		RegisterAudio(new[] { "theme", "water", "boss" }, "jump", "hit_01", "hit_02", "coin");
 	}
 
 	private static AudioSource[] Playing(string clipName)

@@ -1,4 +1,5 @@
 using GoogleMobileAds;
+using Localization;
 using UnityEngine;
 using Xunit;
 
@@ -12,6 +13,21 @@ public abstract class EngineTest
 	{
 		Engine.Reset();
 		VideoAdService.Reset();
+	}
+
+	/// <summary>The audio manager's prefab with music clips first, then effects.</summary>
+	protected static Analytics RegisterAudio(string[] music, params string[] sfx)
+	{
+		Analytics prefab = Asset<Analytics>(LocalizedStrings.AudioPrefabPath());
+		foreach (string name in music)
+		{
+			prefab.musicClips.Add(new AudioClip { name = name });
+		}
+		foreach (string name in sfx)
+		{
+			prefab.sfxClips.Add(new AudioClip { name = name });
+		}
+		return prefab;
 	}
 
 	protected static T Asset<T>(string path) where T : Component

@@ -106,6 +106,7 @@ namespace UnityEngine
 			AudioListener.pause = false;
 			Application.loadedLevelName = null;
 			Application.internetReachability = NetworkReachability.NotReachable;
+			LayerMask.layers.Clear();
 		}
 
 		private static bool IsRunning(Behaviour behaviour)

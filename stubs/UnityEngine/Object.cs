@@ -63,18 +63,13 @@ namespace UnityEngine
 
 		public static T FindObjectOfType<T>() where T : Object
 		{
-			foreach (GameObject go in Engine.scene)
-			{
-				if (go.activeSelf && !go.destroyed)
-				{
-					T found = go.components.OfType<T>().FirstOrDefault();
-					if (found != null)
-					{
-						return found;
-					}
-				}
-			}
-			return null;
+			return FindObjectsOfType<T>().FirstOrDefault();
+		}
+
+		/// <summary>Host-only here: the scripts don't call it.</summary>
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			return Engine.scene.Where(go => go.Live).SelectMany(go => go.components.OfType<T>()).ToArray();
 		}
 	}
 
@@ -205,6 +200,11 @@ namespace UnityEngine
 		public T GetComponent<T>()
 		{
 			return gameObject.GetComponent<T>();
+		}
+
+		public Collider2D collider2D
+		{
+			get { return GetComponent<Collider2D>(); }
 		}
 	}
 

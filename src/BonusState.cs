@@ -1,0 +1,5 @@
+public enum BonusState
+{
+	Ready,
+	Complete
+}

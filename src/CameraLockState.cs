@@ -1,0 +1,5 @@
+public enum CameraLockState
+{
+	None,
+	MultilocCallToSublock
+}

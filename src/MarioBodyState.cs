@@ -1,0 +1,5 @@
+public enum MarioBodyState
+{
+	Small,
+	Big
+}

@@ -1,0 +1,7 @@
+public enum MysteryBoxState
+{
+	Coin,
+	Mushroom,
+	Glowing_Star,
+	Fire_Flower
+}
