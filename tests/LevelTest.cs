@@ -19,7 +19,7 @@ public abstract class LevelTest : EngineTest
 		gameManager = new GameObject("GameManager").AddComponent<GameManager>();
 		gameManager.scoreKeeper = gameManager.gameObject.AddComponent<ScoreKeeper>();
 		player = Make<PlayerController>("Player", 0f, -5f, LocalizedStrings.PlayerTag());
-		player.SetControllable(true);
+		gameManager.player = player;
 		PlayerController.bodyState = MarioBodyState.Small;
 		RegisterAudio(new[] { "theme" }, LocalizedStrings.OpenSound(), LocalizedStrings.ShootingSound(), LocalizedStrings.ShotHitSound());
 		PoolAsset<SpawnedItem>(LocalizedStrings.CoinTag());
