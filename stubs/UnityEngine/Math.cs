@@ -1,5 +1,5 @@
-// Stand-in for the UnityEngine value types the scripts use (Vector2, Vector3, Color, Rect, Random):
-// only the members they call.
+// Stand-in for the UnityEngine value types and maths the scripts use (Vector2, Vector3, Color, Rect,
+// Mathf, Random): only the members they call.
 namespace UnityEngine
 {
 	public struct Vector3
@@ -34,11 +34,6 @@ namespace UnityEngine
 			return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
 		}
 
-		public static Vector3 operator *(Vector3 a, float d)
-		{
-			return new Vector3(a.x * d, a.y * d, a.z * d);
-		}
-
 		public static implicit operator Vector3(Vector2 v)
 		{
 			return new Vector3(v.x, v.y, 0f);
@@ -47,11 +42,6 @@ namespace UnityEngine
 		public static implicit operator Vector2(Vector3 v)
 		{
 			return new Vector2(v.x, v.y);
-		}
-
-		public override string ToString()
-		{
-			return "(" + x + ", " + y + ", " + z + ")";
 		}
 	}
 
@@ -121,6 +111,14 @@ namespace UnityEngine
 			this.y = y;
 			this.width = width;
 			this.height = height;
+		}
+	}
+
+	public static class Mathf
+	{
+		public static float Abs(float f)
+		{
+			return System.Math.Abs(f);
 		}
 	}
 

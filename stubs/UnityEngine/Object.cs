@@ -79,10 +79,6 @@ namespace UnityEngine
 		internal bool isAsset;
 		internal bool kept;
 
-		public GameObject() : this("New Game Object")
-		{
-		}
-
 		public GameObject(string name)
 		{
 			this.name = name;

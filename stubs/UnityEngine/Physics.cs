@@ -103,12 +103,4 @@ namespace UnityEngine
 			}
 		}
 	}
-
-	public static class Mathf
-	{
-		public static float Abs(float f)
-		{
-			return Math.Abs(f);
-		}
-	}
 }
