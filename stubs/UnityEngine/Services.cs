@@ -19,9 +19,6 @@ namespace UnityEngine
 
 		/// <summary>Set by the host.</summary>
 		public static int height { get; set; } = 720;
-
-		/// <summary>Set by the host.</summary>
-		public static float dpi { get; set; } = 160f;
 	}
 
 	public static class GUI
