@@ -36,4 +36,27 @@ public abstract class EngineTest
 		Engine.RegisterAsset(path, prefab);
 		return prefab.AddComponent<T>();
 	}
+
+	protected static string[] PlayingSfx()
+	{
+		System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+		foreach (AudioSource source in Analytics.Instance.gameObject.GetComponents<AudioSource>())
+		{
+			if (source.isPlaying && !source.loop)
+			{
+				names.Add(source.clip.name);
+			}
+		}
+		return names.ToArray();
+	}
+
+	/// <summary>The video-ad manager's prefab with its UNITYADS loader; the network is reachable.</summary>
+	protected static void RegisterVideoAds()
+	{
+		VideoAdManager prefab = Asset<VideoAdManager>("VideoAdManager");
+		AdNetworkLoader loader = prefab.gameObject.AddComponent<AdNetworkLoader>();
+		loader.adNetwork = AdNetwork.UNITYADS;
+		prefab.loaderList = new[] { loader };
+		Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+	}
 }

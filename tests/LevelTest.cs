@@ -50,17 +50,4 @@ public abstract class LevelTest : EngineTest
 	{
 		target.gameObject.SendMessage(message, other.GetComponent<Collider2D>());
 	}
-
-	protected static string[] PlayingSfx()
-	{
-		System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
-		foreach (AudioSource source in Analytics.Instance.gameObject.GetComponents<AudioSource>())
-		{
-			if (source.isPlaying && !source.loop)
-			{
-				names.Add(source.clip.name);
-			}
-		}
-		return names.ToArray();
-	}
 }

@@ -9,11 +9,7 @@ public class VideoAdManagerTests : EngineTest
 
 	public VideoAdManagerTests()
 	{
-		VideoAdManager prefab = Asset<VideoAdManager>("VideoAdManager");
-		AdNetworkLoader loader = prefab.gameObject.AddComponent<AdNetworkLoader>();
-		loader.adNetwork = AdNetwork.UNITYADS;
-		prefab.loaderList = new[] { loader };
-		Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+		RegisterVideoAds();
 	}
 
 	private void Handle(AdNetwork network, AdEvents.WatchResult result)

@@ -120,6 +120,16 @@ namespace UnityEngine
 		{
 			return System.Math.Abs(f);
 		}
+
+		public static float Min(float a, float b)
+		{
+			return System.Math.Min(a, b);
+		}
+
+		public static float Clamp(float value, float min, float max)
+		{
+			return value < min ? min : (value > max ? max : value);
+		}
 	}
 
 	public static class Random

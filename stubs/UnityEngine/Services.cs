@@ -19,6 +19,9 @@ namespace UnityEngine
 
 		/// <summary>Set by the host.</summary>
 		public static int height { get; set; } = 720;
+
+		/// <summary>Set by the host.</summary>
+		public static float dpi { get; set; } = 96f;
 	}
 
 	public static class GUI

@@ -1,0 +1,5 @@
+public enum PRESS
+{
+	OK,
+	CANCEL
+}
