@@ -8,7 +8,7 @@ public class ConfirmDialogTests : EngineTest
 	[Fact]
 	public void YesAndNoHideTheDialogThenHandOnTheAnswer()
 	{
-		RegisterAudio(new[] { "theme" }, LocalizedStrings.ButtonClickSfx());
+		RegisterGameAssets();
 		GameObject popup = new GameObject("Confirm");
 		ConfirmDialog dialog = popup.AddComponent<ConfirmDialog>();
 		dialog.content = popup.AddComponent<UILabel>();

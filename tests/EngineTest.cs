@@ -1,5 +1,6 @@
+// The scene and assets that the start builds serve the tests too.
+global using static Level;
 using GoogleMobileAds;
-using Localization;
 using UnityEngine;
 using Xunit;
 
@@ -15,28 +16,6 @@ public abstract class EngineTest
 		VideoAdService.Reset();
 	}
 
-	/// <summary>The audio manager's prefab with music clips first, then effects.</summary>
-	protected static Analytics RegisterAudio(string[] music, params string[] sfx)
-	{
-		Analytics prefab = Asset<Analytics>(LocalizedStrings.AudioPrefabPath());
-		foreach (string name in music)
-		{
-			prefab.musicClips.Add(new AudioClip { name = name });
-		}
-		foreach (string name in sfx)
-		{
-			prefab.sfxClips.Add(new AudioClip { name = name });
-		}
-		return prefab;
-	}
-
-	protected static T Asset<T>(string path) where T : Component
-	{
-		GameObject prefab = new GameObject(path);
-		Engine.RegisterAsset(path, prefab);
-		return prefab.AddComponent<T>();
-	}
-
 	protected static string[] PlayingSfx()
 	{
 		System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
@@ -48,15 +27,5 @@ public abstract class EngineTest
 			}
 		}
 		return names.ToArray();
-	}
-
-	/// <summary>The video-ad manager's prefab with its UNITYADS loader; the network is reachable.</summary>
-	protected static void RegisterVideoAds()
-	{
-		VideoAdManager prefab = Asset<VideoAdManager>("VideoAdManager");
-		AdNetworkLoader loader = prefab.gameObject.AddComponent<AdNetworkLoader>();
-		loader.adNetwork = AdNetwork.UNITYADS;
-		prefab.loaderList = new[] { loader };
-		Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 	}
 }

@@ -8,8 +8,7 @@ public class HudControllerTests : EngineTest
 	[Fact]
 	public void GameOverScreenShowsSavedStatsAndAnAdAndLoadsTheChosenScene()
 	{
-		RegisterAudio(new[] { "theme" }, LocalizedStrings.DeathSound(), LocalizedStrings.ButtonSound());
-		RegisterVideoAds();
+		RegisterGameAssets();
 		PlayerPrefs.SetInt(PlayerStats2.LivesKey, 2);
 		PlayerPrefs.SetInt(PlayerStats2.CoinsKey, 17);
 		PlayerPrefs.SetInt(PlayerStats2.CurrentWorldKey, 3);

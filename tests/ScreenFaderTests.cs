@@ -5,11 +5,12 @@ using Xunit;
 
 public class ScreenFaderTests : EngineTest
 {
-	private readonly Texture2D black = new Texture2D(1, 1);
+	private readonly Texture2D black;
 
 	public ScreenFaderTests()
 	{
-		Engine.RegisterAsset(LocalizedStrings.BlackScreenTexturePath(), black);
+		RegisterGameAssets();
+		black = Resources.Load<Texture2D>(LocalizedStrings.BlackScreenTexturePath());
 	}
 
 	/// <summary>The alpha the fader drew in each frame of 0.5 s, until it is gone.</summary>
