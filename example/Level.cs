@@ -36,6 +36,18 @@ public class Level
 		Engine.RegisterAsset(LocalizedStrings.BlackScreenTexturePath(), new Texture2D(1, 1));
 	}
 
+	/// <summary>The game-over screen: its controller and its four labels.</summary>
+	public static HudController GameOverScreen()
+	{
+		GameObject screen = new GameObject("GameOver");
+		HudController hud = screen.AddComponent<HudController>();
+		hud.marioLife = screen.AddComponent<tk2dTextMesh>();
+		hud.score = screen.AddComponent<tk2dTextMesh>();
+		hud.coin = screen.AddComponent<tk2dTextMesh>();
+		hud.worldInfoAbove = screen.AddComponent<tk2dTextMesh>();
+		return hud;
+	}
+
 	/// <summary>The audio manager's prefab with music clips first, then effects.</summary>
 	public static Analytics RegisterAudio(string[] music, params string[] sfx)
 	{

@@ -110,12 +110,7 @@ public static class Program
 		Console.WriteLine("brick collapse: " + collapse.listRigidBodyBricks.Count(brick => !brick.isKinematic) + " of 3 bricks fell");
 
 		Application.LoadLevel("GameOver");
-		GameObject screen = new GameObject("GameOver");
-		HudController hud = screen.AddComponent<HudController>();
-		hud.marioLife = screen.AddComponent<tk2dTextMesh>();
-		hud.score = screen.AddComponent<tk2dTextMesh>();
-		hud.coin = screen.AddComponent<tk2dTextMesh>();
-		hud.worldInfoAbove = screen.AddComponent<tk2dTextMesh>();
+		HudController hud = Level.GameOverScreen();
 		Engine.RunFrame(0.02f);
 		Console.WriteLine("game-over screen: lives " + hud.marioLife.text + ", score " + hud.score.text + ", coins " + hud.coin.text + ", world " + hud.worldInfoAbove.text + "; video ad shown: " + VideoAdService.lastShown);
 	}

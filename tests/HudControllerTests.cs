@@ -13,12 +13,7 @@ public class HudControllerTests : EngineTest
 		PlayerPrefs.SetInt(PlayerStats2.CoinsKey, 17);
 		PlayerPrefs.SetInt(PlayerStats2.CurrentWorldKey, 3);
 		PlayerStats2.AddScore(1200);
-		GameObject screen = new GameObject("GameOver");
-		HudController hud = screen.AddComponent<HudController>();
-		hud.marioLife = screen.AddComponent<tk2dTextMesh>();
-		hud.score = screen.AddComponent<tk2dTextMesh>();
-		hud.coin = screen.AddComponent<tk2dTextMesh>();
-		hud.worldInfoAbove = screen.AddComponent<tk2dTextMesh>();
+		HudController hud = GameOverScreen();
 
 		Engine.RunFrame(0.02f);
 		Assert.Equal(new[] { LocalizedStrings.DeathSound() }, PlayingSfx());
