@@ -99,11 +99,11 @@ public static class Program
 		map.EnterMap();
 		Analytics.Instance.PlayMusic(map.music);
 		Engine.Run(3.1f);
-		Console.WriteLine("entered the water sub-map: player at " + Format(player.transform.position) + ", camera at " + Format(level.mainCamera.position) + ", background blue: " + Same(camera.backgroundColor, Color.blue) + ", water effect on: " + gameManager.waterEffect.gameObject.activeSelf + ", can move: " + PlayerController.CanInteract());
+		Console.WriteLine("entered the water sub-map: player at " + Format(player.transform.position) + ", camera at " + Format(level.mainCamera.position) + ", background blue: " + camera.backgroundColor.Equals(Color.blue) + ", water effect on: " + gameManager.waterEffect.gameObject.activeSelf + ", can move: " + PlayerController.CanInteract());
 		PrintMusic(map);
 		map.ExitMap();
 		Engine.Run(0.6f);
-		Console.WriteLine("left the sub-map: player at " + Format(player.transform.position) + ", camera at " + Format(level.mainCamera.position) + ", level background: " + Same(camera.backgroundColor, gameManager.color) + ", water effect on: " + gameManager.waterEffect.gameObject.activeSelf + ", can move: " + PlayerController.CanInteract());
+		Console.WriteLine("left the sub-map: player at " + Format(player.transform.position) + ", camera at " + Format(level.mainCamera.position) + ", level background: " + camera.backgroundColor.Equals(gameManager.color) + ", water effect on: " + gameManager.waterEffect.gameObject.activeSelf + ", can move: " + PlayerController.CanInteract());
 
 		Walk(player, 30f, 40f);
 		Engine.Run(2f);
@@ -135,11 +135,6 @@ public static class Program
 	{
 		AudioSource music = Analytics.Instance.gameObject.GetComponents<AudioSource>().Where(source => source.loop && source.isPlaying).OrderBy(source => source.volume).Last();
 		Console.WriteLine("music playing: " + (music.clip.name == map.music ? "the sub-map's music" : "the level's music") + " at volume " + music.volume);
-	}
-
-	private static bool Same(Color a, Color b)
-	{
-		return a.r == b.r && a.g == b.g && a.b == b.b;
 	}
 
 	private static string Format(Vector3 position)
