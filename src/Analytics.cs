@@ -311,7 +311,7 @@ public class Analytics : MonoBehaviour
 						audioSource = (AudioSource)fadeOutTween.target;
 					}
 				}
-				if (audioSource2 == null && fadeOutTween.target != null && ((AudioSource)fadeOutTween.target).clip.name == clipName)
+				if (audioSource2 == null && fadeOutTween.target != null && ((AudioSource)fadeOutTween.target).clip != null && ((AudioSource)fadeOutTween.target).clip.name == clipName)
 				{
 					audioSource2 = (AudioSource)fadeOutTween.target;
 					if (fadeInTween.target != null)

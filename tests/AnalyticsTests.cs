@@ -124,8 +124,15 @@ public class AnalyticsTests : EngineTest
 	public void RequestDuringAFadeResumesOrCrossFades()
 	{
 		Analytics audio = Analytics.Instance;
+		audio.PlayMusic("boss");
+		Engine.Run(audio.fadeTime / 3);
+		AudioSource boss = Playing("boss").Single();
 		audio.PlayMusic("theme");
 		Engine.Run(audio.fadeTime + 0.1f);
+		Assert.False(boss.isPlaying);
+		Assert.Equal(new[] { "theme" }, PlayingNames());
+		Assert.Equal(audio.musicVolume, Playing("theme").Single().volume, 3);
+
 		audio.PlayMusic("water");
 		Engine.Run(audio.fadeTime / 2);
 
