@@ -252,10 +252,10 @@ namespace UnityEngine
 			Engine.Schedule(this, methodName, time, -1f);
 		}
 
-		/// <summary>A repeatRate of 0 calls the method every frame.</summary>
+		/// <summary>A repeatRate of 0 calls the method once, as Invoke does.</summary>
 		public void InvokeRepeating(string methodName, float time, float repeatRate)
 		{
-			Engine.Schedule(this, methodName, time, repeatRate);
+			Engine.Schedule(this, methodName, time, repeatRate > 0f ? repeatRate : -1f);
 		}
 
 		public void CancelInvoke(string methodName)
