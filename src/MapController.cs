@@ -75,7 +75,7 @@ public class MapController : MonoBehaviour
 			cameraFollow.maxXAndY = cameraMaxXAndY;
 			cameraFollow.minXAndY = cameraMinXAndY;
 		}
-		cameraFollow.UpdateBounds(cameraMaxXAndY, maxableY);
+		cameraFollow.UpdateBounds(cameraFollow.maxXAndY, maxableY);
 		if (isWaterMap)
 		{
 			cameraFollow.GetComponent<Camera>().backgroundColor = Color.blue;

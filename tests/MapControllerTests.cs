@@ -68,6 +68,10 @@ public class MapControllerTests : LevelTest
 		Engine.Run(1f);
 		Assert.Equal(new Vector3(5f, -1f + 0.46f), player.transform.position);
 		Assert.Equal(new Vector3(5f, 0f, -10f), mainCamera.position);
+
+		mainCamera.position = new Vector3(58f, 0f, -10f);
+		map.EnterMap();
+		Assert.Equal(new Vector3(58f, 0f, -10f), mainCamera.position);
 	}
 
 	[Fact]
