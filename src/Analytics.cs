@@ -194,11 +194,14 @@ public class Analytics : MonoBehaviour
 		List<string> notPlayIfPlayingSFXs = new List<string>(notPlayIfPlaying);
 		AudioClip audioClip = FindClip(clipName, sfxClips);
 		// A miss returns defaultClip. In that case a random sound effect whose name contains
-		// clipName is played instead, so "hit" may play "hit_02".
+		// clipName is played instead, so "hit" may play "hit_02"; when none does, nothing plays.
 		if (audioClip == defaultClip)
 		{
 			audioClip = FindRandomSfxContaining(clipName);
-			PlaySfx(audioClip, volume, strategy, notPlayIfPlayingSFXs);
+			if (audioClip != defaultClip)
+			{
+				PlaySfx(audioClip, volume, strategy, notPlayIfPlayingSFXs);
+			}
 		}
 		else
 		{
@@ -274,7 +277,8 @@ public class Analytics : MonoBehaviour
 	}
 
 	/// <summary>
-	/// A request for the clip already playing does nothing. During a fade, the tweened source that
+	/// A request for the clip already playing does nothing, unless that source is fading out: then
+	/// it fades back in from the volume it reached. During a fade, the tweened source that
 	/// holds the requested clip resumes fading in and the other source fades out. If neither holds
 	/// it, a plain cross-fade follows.
 	/// </summary>
@@ -295,6 +299,11 @@ public class Analytics : MonoBehaviour
 		{
 			if (currentMusicSource.clip.name == clipName)
 			{
+				if (fadeOutTween.IsTweening(currentMusicSource))
+				{
+					fadeOutTween.Kill();
+					FadeInMusic(audioClip, currentMusicSource.volume, volume);
+				}
 				return;
 			}
 			Log(Localization.LocalizedStrings.SwitchingMusicText());
@@ -494,6 +503,7 @@ public class Analytics : MonoBehaviour
 		musicMuted = PlayerPrefs.GetInt(Localization.LocalizedStrings.MusicMutedKey(), 0) == 1;
 		sfxMuted = PlayerPrefs.GetInt(Localization.LocalizedStrings.SfxMutedKey(), 0) == 1;
 		paused = PlayerPrefs.GetInt(Localization.LocalizedStrings.PausedKey(), 0) == 1;
+		AudioListener.pause = paused;
 	}
 
 	private void SaveMusicMuted(bool value)
@@ -588,13 +598,13 @@ public class Analytics : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Returns the first source holding the clip, whether playing or not, or null when none does.
+	/// Returns the first source playing the clip, or null when none does.
 	/// </summary>
 	private AudioSource FindSfxSource(AudioClip clip)
 	{
 		foreach (AudioSource item in sfxSources)
 		{
-			if (item.clip == clip)
+			if (item.clip == clip && item.isPlaying)
 			{
 				return item;
 			}

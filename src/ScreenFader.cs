@@ -97,9 +97,10 @@ public class ScreenFader : MonoBehaviour
 			if (remaining <= 0f)
 			{
 				remaining = 0f;
-				// With destroyWhenDone false, remaining stays at 0 and this callback runs again
-				// every later frame.
-				onFadeDone?.Invoke();
+				// The callback runs once; it may start the next fade with a callback of its own.
+				Action done = onFadeDone;
+				onFadeDone = null;
+				done?.Invoke();
 				if (destroyWhenDone)
 				{
 					UnityEngine.Object.Destroy(gameObject);

@@ -95,6 +95,10 @@ public class AnalyticsTests : EngineTest
 		audio.PlaySfx("hit_01", 1f, SoundPlayStrategy.Exclusive, new[] { "coin" });
 		Assert.Single(Playing("hit_01"));
 		Assert.Empty(Playing("coin"));
+
+		audio.PlaySfx("coin", 1f, SoundPlayStrategy.Exclusive, new[] { "jump" });
+		audio.PlaySfx("coin", 1f, SoundPlayStrategy.Exclusive, new[] { "jump" });
+		Assert.Empty(Playing("jump"));
 	}
 
 	[Fact]
@@ -159,5 +163,13 @@ public class AnalyticsTests : EngineTest
 		Assert.Single(Playing("theme"));
 		Engine.Run(audio.fadeTime / 2 + 0.1f);
 		Assert.Empty(PlayingNames());
+
+		audio.PlayMusic("theme");
+		Engine.Run(audio.fadeTime + 0.1f);
+		Analytics.ToggleMusic();
+		Engine.Run(audio.fadeTime / 2);
+		Analytics.ToggleMusic();
+		Engine.Run(audio.fadeTime + 0.1f);
+		Assert.Equal(audio.musicVolume, Playing("theme").Single().volume, 3);
 	}
 }

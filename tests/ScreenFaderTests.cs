@@ -59,6 +59,8 @@ public class ScreenFaderTests : EngineTest
 		Assert.Equal(0, done);
 		Engine.RunFrame(0.5f);
 		Assert.Equal(1, done);
+		Engine.RunFrame(0.5f);
+		Assert.Equal(1, done);
 		Assert.True(fader != null);
 
 		fader.StartFadeIn(1, () => done++, isDestroyWhenDone: true);
